@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// nothing in the program calls them. The stubs only need to exist in the build, not to run.
 	/// The null locals here would never reach a real object.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each type gets up to three stubs that differ only in the operator referenced: equality,

@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// below would go with it.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub needs its own Preserve attribute. Keeping the class alone does not keep its
