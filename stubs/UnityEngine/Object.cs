@@ -48,6 +48,7 @@ namespace UnityEngine
         public static GameObject Instantiate(GameObject original, Vector3 position, Quaternion rotation)
         {
             GameObject copy = original.Copy(null);
+            copy.name = original.name + "(Clone)";
             copy.transform.position = position;
             return copy;
         }
