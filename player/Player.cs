@@ -22,14 +22,20 @@ public static partial class Player
         Run(Console.In, Console.Out);
     }
 
-    public static void Run(TextReader input, TextWriter output)
+    // Registers the scenes, loads the menu and runs its first frame.
+    public static string Begin()
     {
         EngineLoop.scenes[MenuScene] = BuildMenu;
         EngineLoop.scenes[GameScene] = BuildGame;
         EngineLoop.quit = false;
         SceneManager.LoadScene(MenuScene);
         EngineLoop.Frame();
-        output.WriteLine(Screen());
+        return Screen();
+    }
+
+    public static void Run(TextReader input, TextWriter output)
+    {
+        output.WriteLine(Begin());
         string line;
         while (!EngineLoop.quit && (line = input.ReadLine()) != null)
         {

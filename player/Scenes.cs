@@ -248,7 +248,7 @@ public static partial class Player
         looping.scrollSpeed = 10f;
         looping.widthFactor = 1f;
 
-        testing.bubbles = 1000f;
+        testing.bubbles = 40f;
         testing.phase = 0;
         testing.counterManager = counter;
         testing.workerManagerList = workers;

@@ -48,11 +48,6 @@ namespace UnityEngine
         {
             return maxExclusive <= minInclusive ? minInclusive : random.Next(minInclusive, maxExclusive);
         }
-
-        public static float Range(float minInclusive, float maxInclusive)
-        {
-            return minInclusive + (float)random.NextDouble() * (maxInclusive - minInclusive);
-        }
     }
 
     public static class Mathf

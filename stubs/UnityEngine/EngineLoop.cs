@@ -178,6 +178,8 @@ namespace UnityEngine
                     }
                 }
             }
+            // As in Unity, the preferences are written on the way out.
+            PlayerPrefs.Save();
             EngineLoop.quit = true;
         }
     }

@@ -252,10 +252,6 @@ namespace UnityEngine
             set { gameObject.name = value; }
         }
 
-        public T GetComponent<T>()
-        {
-            return gameObject.GetComponent<T>();
-        }
     }
 
     public class Transform : Component

@@ -1,0 +1,114 @@
+using System.IO;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+public class GameTests
+{
+    // Job 1: start loads the game scene; quit in the menu saves and ends the program.
+    [Fact]
+    public void MenuStartsTheGameAndQuits()
+    {
+        Scene.Clear();
+        Assert.Contains("Start", Player.Begin());
+        Player.Command("start");
+        Assert.NotNull(Scene.Find<CounterManager>());
+        Assert.Null(Scene.Find<MainMenuController>());
+
+        File.Delete(PlayerPrefs.file);
+        StringWriter output = new StringWriter();
+        Player.Run(new StringReader("quit\nstart\n"), output);
+        Assert.True(EngineLoop.quit);
+        Assert.EndsWith("Bye." + System.Environment.NewLine, output.ToString());
+        Assert.True(File.Exists(PlayerPrefs.file));
+    }
+
+    // Job 10: total, phase, credit flag, lock flags and owned counts are saved every few
+    // seconds and on quit, and come back on the next start.
+    [Fact]
+    public void ProgressIsSavedAndRestored()
+    {
+        Scene.Clear();
+        PlayerPrefs.SetFloat("CounterValue", 45f);
+        Scene.Start();
+        Scene.Do("worker 1");
+        Scene.Do("wait 5");
+        Assert.Equal(1, PlayerPrefs.GetInt("Buy BlowerCounterValue"));
+        Scene.Find<LevelUpManager>().SetPhase(2);
+        Scene.Find<LevelUpManager>().SetShowCredit(1);
+        Assert.Equal("Bye.", Scene.Do("quit"));
+
+        Scene.Start();
+        CounterManager counter = Scene.Find<CounterManager>();
+        Assert.Equal(40f, counter.count);
+        Assert.Equal(2, Scene.Find<LevelUpManager>().GetPhase());
+        Assert.Equal(1, PlayerPrefs.GetInt("CreditKey"));
+        Assert.Equal(1, counter.workerManagerList[0].ownedCount);
+        Assert.True(Scene.Find<LockManager>().GetIndexUnlock(0));
+        Assert.False(Scene.Find<LockManager>().GetIndexUnlock(1));
+    }
+
+    // Job 11: a voice line plays every interval, and the clouds scroll without end.
+    [Fact]
+    public void VoicePlaysEveryIntervalAndCloudsScroll()
+    {
+        Scene.New();
+        CharacterVoice voice = Scene.Find<CharacterVoice>();
+        Assert.True(voice.audioSource.isPlaying);
+        Scene.Do("wait 14");
+        Assert.False(voice.audioSource.isPlaying);
+        Scene.Do("wait 1");
+        Assert.True(voice.audioSource.isPlaying);
+
+        LoopingBackground clouds = Scene.Find<LoopingBackground>();
+        for (int i = 0; i < 30; i++)
+        {
+            Scene.Do("wait 1");
+            Assert.InRange(clouds.image1.anchoredPosition.x, -100f, 100f);
+            Assert.InRange(clouds.image2.anchoredPosition.x, -100f, 100f);
+        }
+        Assert.NotEqual(clouds.image1.anchoredPosition.x, clouds.image2.anchoredPosition.x);
+    }
+
+    // Job 12: the tooltip shows an item's text at its fixed place and hides; the TV opens and closes.
+    [Fact]
+    public void TooltipAndTvShowAndHide()
+    {
+        Scene.New();
+        GameObject tooltip = Scene.Named("Tooltip");
+        Assert.False(tooltip.activeSelf);
+        Scene.Do("hover 2");
+        Assert.True(tooltip.activeSelf);
+        Assert.StartsWith("Machine", Scene.Named("Tooltip Text").GetComponent<TMP_Text>().text);
+        Assert.Equal(120f, ((RectTransform)tooltip.transform).anchoredPosition.y);
+        Scene.Do("leave");
+        Assert.False(tooltip.activeSelf);
+
+        Assert.Equal("closetv: not on screen", Scene.Do("closetv"));
+        Scene.Do("tv");
+        Assert.True(Scene.Named("News").activeInHierarchy);
+        Scene.Do("closetv");
+        Assert.False(Scene.Named("TV Screen").activeSelf);
+        Assert.False(Scene.Named("News").activeSelf);
+    }
+
+    // Job 13: reset goes back to the set bubbles and phase and clears owned counts; add gives 100000.
+    [Fact]
+    public void DebugButtonsResetAndAdd()
+    {
+        Scene.Clear();
+        PlayerPrefs.SetInt("PhaseKey", 3);
+        PlayerPrefs.SetInt("Buy BlowerCounterValue", 2);
+        Scene.Start();
+        CounterManager counter = Scene.Find<CounterManager>();
+
+        Scene.Named("Reset").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+        Assert.Equal(40f, counter.count);
+        Assert.Equal(0, Scene.Find<LevelUpManager>().GetPhase());
+        Assert.Equal(0, counter.workerManagerList[0].ownedCount);
+        Assert.False(PlayerPrefs.HasKey("Buy BlowerCounterValue"));
+
+        Scene.Named("Add").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+        Assert.Equal(100040f, counter.count);
+    }
+}
