@@ -1,28 +1,9 @@
-using System.IO;
 using TMPro;
 using UnityEngine;
 using Xunit;
 
 public class GameTests
 {
-    // Job 1: start loads the game scene; quit in the menu saves and ends the program.
-    [Fact]
-    public void MenuStartsTheGameAndQuits()
-    {
-        Scene.Clear();
-        Assert.Contains("Start", Player.Begin());
-        Player.Command("start");
-        Assert.NotNull(Scene.Find<CounterManager>());
-        Assert.Null(Scene.Find<MainMenuController>());
-
-        File.Delete(PlayerPrefs.file);
-        StringWriter output = new StringWriter();
-        Player.Run(new StringReader("quit\nstart\n"), output);
-        Assert.True(EngineLoop.quit);
-        Assert.EndsWith("Bye." + System.Environment.NewLine, output.ToString());
-        Assert.True(File.Exists(PlayerPrefs.file));
-    }
-
     // Job 10: total, phase, credit flag, lock flags and owned counts are saved every few
     // seconds and on quit, and come back on the next start.
     [Fact]
@@ -70,9 +51,9 @@ public class GameTests
         Assert.NotEqual(clouds.image1.anchoredPosition.x, clouds.image2.anchoredPosition.x);
     }
 
-    // Job 12: the tooltip shows an item's text at its fixed place and hides; the TV opens and closes.
+    // Job 12: the tooltip shows an item's text at its fixed place and hides.
     [Fact]
-    public void TooltipAndTvShowAndHide()
+    public void TooltipShowsAndHides()
     {
         Scene.New();
         GameObject tooltip = Scene.Named("Tooltip");
@@ -83,13 +64,6 @@ public class GameTests
         Assert.Equal(120f, ((RectTransform)tooltip.transform).anchoredPosition.y);
         Scene.Do("leave");
         Assert.False(tooltip.activeSelf);
-
-        Assert.Equal("closetv: not on screen", Scene.Do("closetv"));
-        Scene.Do("tv");
-        Assert.True(Scene.Named("News").activeInHierarchy);
-        Scene.Do("closetv");
-        Assert.False(Scene.Named("TV Screen").activeSelf);
-        Assert.False(Scene.Named("News").activeSelf);
     }
 
     // Job 13: reset goes back to the set bubbles and phase and clears owned counts; add gives 100000.

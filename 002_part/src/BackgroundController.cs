@@ -16,6 +16,11 @@ public class BackgroundController : MonoBehaviour
 
     public int brickLevelIndex = 5; // all the cj pics are the same brick lvl (last of them)
 
+    void Update()
+    {
+        UpdateBackground();
+    }
+
     public void UpdateBackground()
     {
         // At the brick phase bricks replace both other backgrounds.

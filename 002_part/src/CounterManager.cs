@@ -25,13 +25,20 @@ public class CounterManager : MonoBehaviour
 
 
 
+    void Start()
+    {
+        count = PlayerPrefs.GetFloat("global_counter", 0);
+
+        StartCoroutine(SaveCounterCoroutine());
+    }
+
     // Update is called once per frame
     public void Update()
     {
         // Income scales with frame time, so it accrues per second regardless of frame rate.
         float incrementAmount = GetTotalBPS() * Time.deltaTime;
         IncrementCount(incrementAmount);
-        
+        counterText.text = ((float)Mathf.FloorToInt(count*100.0f)/100.0f).ToString(); // rounds to 2dp and converts to string
     }
 
     public float GetTotalBPS()
@@ -49,7 +56,6 @@ public class CounterManager : MonoBehaviour
 
     public void IncrementCount(float amount = 1)
     {
-        // Only DecreaseCount refreshes the text, so gains show after the next spend.
         count += amount;
     }
     public void DecreaseCount(float amount = 1)

@@ -35,6 +35,11 @@ public class LevelUpManager : MonoBehaviour
 
     public AudioSource BGMSource;
 
+    void Start()
+    {
+        StartCoroutine(SavePhaseCoroutine());
+    }
+
     // runs in background
     IEnumerator SavePhaseCoroutine()
     {

@@ -15,6 +15,18 @@ public class LockManager : MonoBehaviour
 
     public LabelManager labelManager;
 
+    void Start()
+    {
+        RestoreBoolArray();
+
+        StartCoroutine(SaveBoolCoroutine(locked));
+    }
+
+    void Update()
+    {
+        UpdateUI();
+    }
+
     // Save a boolean array to PlayerPrefs
     public static void SaveBoolArray(bool[] boolArray)
     {

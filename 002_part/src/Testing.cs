@@ -16,8 +16,7 @@ public class Testing : MonoBehaviour
 
     public void ChangeAmount()
     {
-        // Sets the bubble total to phase, not bubbles.
-        counterManager.count = phase; 
+        counterManager.count = bubbles;
     }
     public void AddAmount()
     {
