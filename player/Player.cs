@@ -102,28 +102,18 @@ public static partial class Player
     // the TV screen) takes the click.
     static bool Covered(GameObject target)
     {
-        Transform slot = target.transform.parent;
-        for (int i = 0; slot != null && i < slot.childCount; i++)
+        Transform parent = target.transform.parent;
+        bool above = false;
+        for (int i = 0; parent != null && i < parent.childCount; i++)
         {
-            GameObject above = slot.GetChild(i).gameObject;
-            if (i > IndexIn(slot, target) && above.activeSelf && above.GetComponent<Image>() != null && above.GetComponent<Button>() == null)
+            GameObject o = parent.GetChild(i).gameObject;
+            if (above && o.activeSelf && o.GetComponent<Image>() != null && o.GetComponent<Button>() == null)
             {
                 return true;
             }
+            above |= o == target;
         }
         return false;
-    }
-
-    static int IndexIn(Transform parent, GameObject child)
-    {
-        for (int i = 0; i < parent.childCount; i++)
-        {
-            if (parent.GetChild(i).gameObject == child)
-            {
-                return i;
-            }
-        }
-        return -1;
     }
 
     // What the screen shows: each object on it by name, with its text and "(off)" on a button

@@ -7,7 +7,7 @@ namespace UnityEngine
     // The player log: a file in the working directory, not the screen, since the scripts log every frame.
     public static class Debug
     {
-        public const string file = "Player.log";
+        const string file = "Player.log";
         static StreamWriter log;
 
         static void Write(string level, object message)

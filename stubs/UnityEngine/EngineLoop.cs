@@ -17,7 +17,7 @@ namespace UnityEngine
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
 
-        public static int frameCount;
+        internal static int frameCount;
 
         public static void Frame()
         {

@@ -155,36 +155,13 @@ namespace UnityEngine
             get { return components; }
         }
 
-        // A copy with copies of every component and child; fields that point inside the original
-        // point at the matching part of the copy.
+        // A copy with copies of every component and child.
         internal GameObject Copy(Transform parent)
-        {
-            Dictionary<object, object> map = new Dictionary<object, object>();
-            GameObject copy = CopyTree(parent, map);
-            foreach (object part in map.Values)
-            {
-                if (part is Component c && !(c is Transform))
-                {
-                    foreach (FieldInfo f in Fields(c.GetType()))
-                    {
-                        object value = f.GetValue(c);
-                        if (value != null && map.TryGetValue(value, out object mapped))
-                        {
-                            f.SetValue(c, mapped);
-                        }
-                    }
-                }
-            }
-            return copy;
-        }
-
-        GameObject CopyTree(Transform parent, Dictionary<object, object> map)
         {
             GameObject copy = new GameObject(name);
             copy.active = active;
             copy.transform.SetParent(parent);
             copy.transform.localPosition = transform.localPosition;
-            map[this] = copy;
             foreach (Component c in components)
             {
                 Component cc = c.GetType() == typeof(Transform) ? copy.transform : copy.AddComponentOfType(c.GetType());
@@ -195,11 +172,10 @@ namespace UnityEngine
                         f.SetValue(cc, f.GetValue(c));
                     }
                 }
-                map[c] = cc;
             }
             foreach (Transform child in transform.children.ToArray())
             {
-                child.gameObject.CopyTree(copy.transform, map);
+                child.gameObject.Copy(copy.transform);
             }
             return copy;
         }
