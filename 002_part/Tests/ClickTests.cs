@@ -25,7 +25,7 @@ public class ClickTests
     {
         Scene.New();
         Time.timeScale = 0f;
-        Scene.Find<ButtonClickHandler>().OnButtonClick();
+        Scene.Do("click");
         Assert.Equal(0f, Scene.Find<CounterManager>().count);
         Assert.True(Cursor.visible);
     }
