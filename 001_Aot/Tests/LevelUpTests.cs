@@ -32,6 +32,11 @@ public class LevelUpTests
         Assert.False(level.blackBackground.activeSelf);
         Assert.True(level.panel.activeSelf);
         Assert.True(level.BGMSource.isPlaying);
+
+        // The effect is gone after its lifetime; the next level up passes over it.
+        Scene.Do("add");
+        Scene.Do("wait 1");
+        Assert.Equal(2, level.GetPhase());
     }
 
     // The background turns to the city once its lock opens, and to bricks from the brick phase

@@ -43,9 +43,13 @@ public class BubbleEffectTrigger : MonoBehaviour
         if (audioSource != null && particleSystems != null)
         {
             // 隐藏特效（停止播放 Particle Systems）
+            // An effect past its lifeTime is destroyed; its systems are skipped.
             foreach (ParticleSystem ps in particleSystems)
             {
-                ps.Stop();
+                if (ps != null)
+                {
+                    ps.Stop();
+                }
             }
 
             // 播放音效
@@ -65,7 +69,10 @@ public class BubbleEffectTrigger : MonoBehaviour
         // 音效播放完成后显示特效（恢复播放 Particle Systems）
         foreach (ParticleSystem ps in particleSystems)
         {
-            ps.Play();
+            if (ps != null)
+            {
+                ps.Play();
+            }
         }
     }
 }

@@ -184,18 +184,35 @@ namespace UnityEngine
         }
     }
 
+    // As in Unity, a destroyed particle system can't be played or stopped.
     public class ParticleSystem : Component
     {
         public bool isPlaying { get; private set; } = true;
 
         public void Play()
         {
-            isPlaying = true;
+            Set(true);
         }
 
         public void Stop()
         {
-            isPlaying = false;
+            Set(false);
+        }
+
+        void Set(bool playing)
+        {
+            if (destroyed)
+            {
+                throw new MissingReferenceException("The ParticleSystem of '" + name + "' has been destroyed.");
+            }
+            isPlaying = playing;
+        }
+    }
+
+    public class MissingReferenceException : System.Exception
+    {
+        public MissingReferenceException(string message) : base(message)
+        {
         }
     }
 }
