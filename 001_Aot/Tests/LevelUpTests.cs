@@ -56,8 +56,8 @@ public class LevelUpTests
         Assert.True(Scene.Named("Bricks").activeSelf);
     }
 
-    // After the last phase the credits scroll once with their music; the saved credit flag keeps
-    // them from running again on the next start.
+    // After the last phase, once its story's sound ends, the credits scroll once with their music;
+    // the saved credit flag keeps them from running again on the next start.
     [Fact]
     public void CreditsRunOnce()
     {
@@ -66,15 +66,21 @@ public class LevelUpTests
         Scene.Start();
         LevelUpManager level = Scene.Find<LevelUpManager>();
         GameObject credits = level.creditsTransform.gameObject;
+        Assert.False(credits.activeSelf);
+        Scene.Do("add");
+        Assert.Equal(6, level.GetPhase());
+        Assert.True(Scene.Named("Story 6").activeInHierarchy);
+
+        Scene.Do("wait 2.5");
         Assert.True(credits.activeSelf);
         Assert.False(level.panel.activeSelf);
         Assert.Equal("credits", level.CreditSource.clip.name);
         Assert.False(level.BGMSource.isPlaying);
 
-        Scene.Do("wait 4.5");
+        Scene.Do("wait 2");
         Assert.False(credits.activeSelf);
         Assert.True(level.panel.activeSelf);
-        Assert.True(Scene.Named("Story 6").activeInHierarchy);
+        Assert.False(Scene.Named("Story 6").activeSelf);
         Assert.False(level.CreditSource.isPlaying);
         Assert.True(level.BGMSource.isPlaying);
         Scene.Do("quit");

@@ -80,8 +80,8 @@ public class LevelUpManager : MonoBehaviour
     {
         float currentCount = counterManager.GetCount(); // 获取当前计数器值
         // The credits branch waits until the story sound source is idle, and it starts once phase
-        // reaches the last threshold index.
-        if(phase>=thresholds.Length-1 && !audioSource.isPlaying)
+        // has passed the last threshold.
+        if(phase>=thresholds.Length && !audioSource.isPlaying)
         {
             if(showCredit==0)
             {
