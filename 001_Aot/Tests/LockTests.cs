@@ -55,6 +55,15 @@ public class LockTests
         Assert.False(locks.locks[0].activeSelf);
         Assert.True(locks.locks[2].activeSelf);
         Assert.True(Scene.Named("Modern City").activeSelf);
+
+        // A string saved before locks were added leaves the new ones locked, and saving goes on.
+        Scene.Clear();
+        PlayerPrefs.SetString("BoolArray", "1");
+        Scene.Start();
+        locks = Scene.Find<LockManager>();
+        Assert.True(locks.GetIndexUnlock(0));
+        Assert.False(locks.GetIndexUnlock(1));
+        Assert.Equal("1,0,0", PlayerPrefs.GetString("BoolArray"));
     }
 
     // Job 7: each tab shows its group and hides the other.

@@ -49,9 +49,9 @@ public class LockManager : MonoBehaviour
 
         for (int i = 0; i < arrayLength; i++)
         {
-            // A saved string with fewer entries than arrayLength throws here, for example after
-            // locks are added.
-            boolArray[i] = stringArray[i] == "1";
+            // A lock missing from a shorter saved string, for example after locks are added, stays
+            // locked.
+            boolArray[i] = i < stringArray.Length && stringArray[i] == "1";
         }
 
         return boolArray;
