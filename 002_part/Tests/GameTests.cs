@@ -33,7 +33,8 @@ public class GameTests
         Assert.False(Scene.Find<LockManager>().GetIndexUnlock(1));
     }
 
-    // Job 11: a voice line plays every interval, and the clouds scroll a step each frame.
+    // Job 11: a voice line plays every interval, and the two clouds scroll a step each frame and
+    // loop.
     [Fact]
     public void VoicePlaysEveryIntervalAndCloudsScroll()
     {
@@ -55,8 +56,15 @@ public class GameTests
 
         LoopingBackground clouds = Scene.Find<LoopingBackground>();
         float x = clouds.image1.anchoredPosition.x;
+        float x2 = clouds.image2.anchoredPosition.x;
         Scene.Do("wait 0.5");
         Assert.Equal(x - 4 * 10f, clouds.image1.anchoredPosition.x);
+        Assert.Equal(x2 - 4 * 10f, clouds.image2.anchoredPosition.x);
+        // An image that leaves on the left goes on behind the other: two widths on, the strip is
+        // back where it was.
+        Scene.Do("wait 2.5");
+        Assert.Equal(x - 4 * 10f, clouds.image1.anchoredPosition.x);
+        Assert.Equal(x2 - 4 * 10f, clouds.image2.anchoredPosition.x);
     }
 
     // Job 12: the tooltip shows an item's text and hides, cleared.
