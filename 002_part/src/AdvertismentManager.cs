@@ -121,6 +121,7 @@ public class AdvertismentManager : MonoBehaviour
 
             yield return new WaitForSeconds(enhanceDuration);
             buffMode = false;
+            isClickable = false;
             multiplierAd1.SetActive(false);
             multiplierAd2.SetActive(false);
             adButton.interactable = true; // getting around disabled button state
@@ -129,7 +130,6 @@ public class AdvertismentManager : MonoBehaviour
             // showInterval under 1 gives a negative wait.
             yield return new WaitForSeconds(1);
 
-            isClickable = false;
             yield return new WaitForSeconds(showInterval-1);    
             isClickable = true;
 
