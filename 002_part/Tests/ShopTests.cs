@@ -18,6 +18,7 @@ public class ShopTests
         Assert.Equal("Price: 11", counter.workerManagerList[0].costText.text);
         Scene.Do("wait 1");
         Assert.Equal(31f + 1f * Time.step, counter.count);
+        Assert.Equal("31.12", counter.counterText.text);
     }
 
     // A purchase the total can't afford buys nothing.
