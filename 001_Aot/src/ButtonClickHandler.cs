@@ -29,9 +29,9 @@ public class ButtonClickHandler : MonoBehaviour
     public float sumClick()
         {
             float sum = 0;
-            foreach(ClickManager worker in clickManagerList)
+            foreach(ClickManager upgrade in clickManagerList)
             {
-                sum += worker.ownedCount * worker.factor;
+                sum += upgrade.ownedCount * upgrade.factor;
             }
             return sum;
         }

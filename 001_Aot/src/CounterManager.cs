@@ -79,7 +79,6 @@ public class CounterManager : MonoBehaviour
     // 保存计数器数值到 PlayerPrefs
     public void SaveCounter()
     {
-        string currentTime = System.DateTime.Now.ToString();
         PlayerPrefs.SetFloat(CounterKey, count); // 保存当前计数器值到 PlayerPrefs
         PlayerPrefs.Save(); // 确保数据立即写入磁盘
         Debug.Log("Counter saved: " + count);

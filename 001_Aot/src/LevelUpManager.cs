@@ -190,7 +190,6 @@ public class LevelUpManager : MonoBehaviour
     /// </summary>
     public void SavePhase()
     {
-        string currentTime = System.DateTime.Now.ToString();
         PlayerPrefs.SetInt(phaseKey, phase); // 保存当前阶段到 PlayerPrefs
         PlayerPrefs.SetInt(creditKey, showCredit);
         PlayerPrefs.Save(); // 确保数据立即写入磁盘

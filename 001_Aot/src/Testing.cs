@@ -31,12 +31,12 @@ public class Testing : MonoBehaviour
             worker.ChangeCost();
             worker.UpdateUI();
         }
-        foreach (ClickManager worker in clickManagerList)
+        foreach (ClickManager upgrade in clickManagerList)
         {
-            PlayerPrefs.DeleteKey(worker.buttonName + "CounterValue");
-            worker.ownedCount = 0;
-            worker.ChangeCost();
-            worker.UpdateUI();
+            PlayerPrefs.DeleteKey(upgrade.buttonName + "CounterValue");
+            upgrade.ownedCount = 0;
+            upgrade.ChangeCost();
+            upgrade.UpdateUI();
         }
     }
 
