@@ -59,7 +59,7 @@ public class AdvertismentManager : MonoBehaviour
         {
             // buff
             adButton.interactable = false;
-            StartCoroutine(SimulateButtonClick());
+            StartCoroutine(ApplyTemporaryMultiplier());
         }
     }
 
@@ -83,7 +83,7 @@ public class AdvertismentManager : MonoBehaviour
         soundEffectSource.Play();
     }
 
-    IEnumerator SimulateButtonClick()
+    IEnumerator ApplyTemporaryMultiplier()
     {
         BombMove bm = bombAd.GetComponent<BombMove>();
         if (buffMode)

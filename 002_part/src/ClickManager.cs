@@ -67,7 +67,7 @@ public class ClickManager : MonoBehaviour
             return;
         }
         // Price = baseCost * growth^owned, truncated; e.g. 15 * 1.15^3 = 22.81, so 22.
-        int cost = (int) (baseCost * Math.Pow(costGrowthFactor, (double) ownedCount));
+        int cost = (int) (baseCost * Math.Pow(costGrowthFactor, ownedCount));
         // Nothing happens when the count is short.
         if (counterManager.GetCount() >= cost)
         {
@@ -86,7 +86,7 @@ public class ClickManager : MonoBehaviour
     public void ChangeCost()
     {
         // Shows the price of the next purchase, using the formula in BuyWorker.
-        int cost = (int)(baseCost * Math.Pow(costGrowthFactor, (double)ownedCount));
+        int cost = (int)(baseCost * Math.Pow(costGrowthFactor, ownedCount));
         costText.text = "Price: " + cost; 
     }
 
@@ -110,11 +110,10 @@ public class ClickManager : MonoBehaviour
 
     public void Save()
     {
-        string saveKey = buttonName; // Example key, can be based on upgrade ID, etc.
         // Writes to disk on every autosave tick and on quit.
-        PlayerPrefs.SetInt(saveKey, ownedCount);
+        PlayerPrefs.SetInt(buttonName, ownedCount);
         PlayerPrefs.Save(); // Force write to disk
-        Debug.Log("Group " + saveKey + " Saved!");
+        Debug.Log("Group " + buttonName + " Saved!");
     }
 
     // Call this when the game ends

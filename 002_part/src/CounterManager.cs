@@ -38,7 +38,7 @@ public class CounterManager : MonoBehaviour
         // Income scales with frame time, so it accrues per second regardless of frame rate.
         float incrementAmount = GetTotalBPS() * Time.deltaTime;
         IncrementCount(incrementAmount);
-        counterText.text = ((float)Mathf.FloorToInt(count*100.0f)/100.0f).ToString(); // rounds to 2dp and converts to string
+        counterText.text = (Mathf.FloorToInt(count*100.0f)/100.0f).ToString(); // rounds to 2dp and converts to string
     }
 
     public float GetTotalBPS()
@@ -62,7 +62,7 @@ public class CounterManager : MonoBehaviour
     {
         count = count - amount;
         // Truncates down to 2 decimals, e.g. 12.349 shows 12.34.
-        counterText.text = ((float)Mathf.FloorToInt(count*100.0f)/100.0f).ToString(); // rounds to 2dp and converts to string
+        counterText.text = (Mathf.FloorToInt(count*100.0f)/100.0f).ToString(); // rounds to 2dp and converts to string
 
 
 

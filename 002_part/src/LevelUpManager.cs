@@ -166,11 +166,10 @@ public class LevelUpManager : MonoBehaviour
 
     public void SavePhase()
     {
-        int count = GetPhase();
         // Saves the phase under "global_count", a key separate from "global_counter" used for
         // bubbles.
         string saveKey = "global_count"; // Example key, can be based on upgrade ID, etc.
-        PlayerPrefs.SetInt(saveKey, count);
+        PlayerPrefs.SetInt(saveKey, GetPhase());
         PlayerPrefs.Save(); // Force write to disk
     }
 

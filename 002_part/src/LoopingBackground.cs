@@ -10,8 +10,7 @@ public class LoopingBackground : MonoBehaviour
     void Update()
     {
         // The shift is per frame, not time-scaled, so scroll speed depends on frame rate.
-        Vector2 rawPos = new Vector2(image1.anchoredPosition.x - scrollSpeed, image1.anchoredPosition.y);
-        image1.anchoredPosition = rawPos;
+        image1.anchoredPosition = new Vector2(image1.anchoredPosition.x - scrollSpeed, image1.anchoredPosition.y);
         image2.anchoredPosition = new Vector2(image2.anchoredPosition.x - scrollSpeed, image2.anchoredPosition.y);
         // An image past -imageWidth moves behind the other one, so the two loop.
         float imageWidth = image1.rect.width*widthFactor;

@@ -68,7 +68,7 @@ public class WorkerManager : MonoBehaviour
             return;
         }
         // Price = baseCost * growth^owned, truncated; e.g. 15 * 1.15^10 = 60.68, so 60.
-        int cost = (int)(baseCost * Math.Pow(costGrowthFactor, (double)ownedCount));
+        int cost = (int)(baseCost * Math.Pow(costGrowthFactor, ownedCount));
         // A short balance does nothing.
         if (counterManager.GetCount() >= cost)
         {
@@ -87,7 +87,7 @@ public class WorkerManager : MonoBehaviour
     public void ChangeCost()
     {
         // Shows the price of the next purchase with the formula from BuyWorker.
-        int cost = (int)(baseCost * Math.Pow(costGrowthFactor, (double)ownedCount));
+        int cost = (int)(baseCost * Math.Pow(costGrowthFactor, ownedCount));
         costText.text = "Price: " + cost;
     }
 
@@ -113,9 +113,8 @@ public class WorkerManager : MonoBehaviour
 
     public void Save()
     {
-        string saveKey = buttonName; // Example key, can be based on upgrade ID, etc.
         // Writes to disk on every autosave tick and on quit.
-        PlayerPrefs.SetInt(saveKey, ownedCount);
+        PlayerPrefs.SetInt(buttonName, ownedCount);
         PlayerPrefs.Save(); // Force write to disk
     }
 
