@@ -71,9 +71,9 @@ public static partial class Player
         string[] workerNames = { "Blower", "Machine", "Factory" };
         float[] bps = { 1f, 5f, 20f };
         int[] workerCosts = { 10, 60, 300 };
-        WorkerManager[] workers = new WorkerManager[3];
-        GameObject[] workerSlots = new GameObject[3];
-        for (int i = 0; i < 3; i++)
+        WorkerManager[] workers = new WorkerManager[workerNames.Length];
+        GameObject[] workerSlots = new GameObject[workerNames.Length];
+        for (int i = 0; i < workerNames.Length; i++)
         {
             WorkerManager worker = workers[i] = game.AddComponent<WorkerManager>();
             workerSlots[i] = Make(workerNames[i], panel.transform);
@@ -94,9 +94,9 @@ public static partial class Player
         string[] upgradeNames = { "Compressor", "Blackhole" };
         float[] factors = { 1f, 5f };
         int[] upgradeCosts = { 15, 150 };
-        ClickManager[] upgrades = new ClickManager[2];
-        GameObject[] upgradeSlots = new GameObject[2];
-        for (int i = 0; i < 2; i++)
+        ClickManager[] upgrades = new ClickManager[upgradeNames.Length];
+        GameObject[] upgradeSlots = new GameObject[upgradeNames.Length];
+        for (int i = 0; i < upgradeNames.Length; i++)
         {
             upgradeSlots[i] = Make(upgradeNames[i], panel.transform);
             ClickManager upgrade = upgrades[i] = upgradeSlots[i].AddComponent<ClickManager>();
@@ -104,7 +104,7 @@ public static partial class Player
             upgrade.costGrowthFactor = 1.15;
             upgrade.factor = factors[i];
             (upgrade.currentButton, upgrade.costText, upgrade.countText) = Shop("upgrade " + (i + 1), upgradeSlots[i].transform,
-                upgrade.BuyWorker, 4 + i, upgradeNames[i] + ": +" + factors[i] + " a click", tooltips);
+                upgrade.BuyWorker, workerNames.Length + 1 + i, upgradeNames[i] + ": +" + factors[i] + " a click", tooltips);
             upgrade.itemInCanvas = ItemInCanvas(upgrade.currentButton, room);
             upgrade.buttonName = upgrade.currentButton.name;
             upgrade.counterManager = counter;
@@ -122,7 +122,7 @@ public static partial class Player
 
         LabelManager[] tabs = { tab1.gameObject.AddComponent<LabelManager>(), tab2.gameObject.AddComponent<LabelManager>() };
         GameObject[][] tabItems = { workerSlots, upgradeSlots };
-        for (int i = 0; i < 2; i++)
+        for (int i = 0; i < tabs.Length; i++)
         {
             tabs[i].showList = tabItems[i];
             tabs[i].cancelList = CancelList(tabItems[1 - i], tabs[i].transform);
@@ -136,7 +136,7 @@ public static partial class Player
         GameObject blackBackground = Image("Black Background", canvas, false).gameObject;
         GameObject stories = Make("Stories", canvas);
         GameObject[] storyList = new GameObject[6];
-        for (int i = 0; i < 6; i++)
+        for (int i = 0; i < storyList.Length; i++)
         {
             storyList[i] = Text("Story " + (i + 1), stories.transform, "Chapter " + (i + 1)).gameObject;
             storyList[i].SetActive(false);
