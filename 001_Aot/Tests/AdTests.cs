@@ -3,7 +3,7 @@ using Xunit;
 
 public class AdTests
 {
-    // Job 9: the ad shows every showInterval; a multiplier ad doubles clicks for enhanceDuration.
+    // The ad shows every showInterval; a multiplier ad doubles clicks for enhanceDuration.
     [Fact]
     public void MultiplierAdDoublesClicksForAWhile()
     {

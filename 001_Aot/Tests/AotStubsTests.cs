@@ -5,7 +5,7 @@ using Xunit;
 
 public class AotStubsTests
 {
-    // Job 14: all of the generated stubs are compiled in, the class and each stub kept by Preserve.
+    // All of the generated stubs are compiled in, the class and each stub kept by Preserve.
     [Fact]
     public void EveryStubIsInTheBuildAndPreserved()
     {

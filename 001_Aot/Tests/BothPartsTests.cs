@@ -6,7 +6,7 @@ using Xunit;
 // What both parts do alike: part 2's tests compile this file too.
 public class BothPartsTests
 {
-    // Job 1: start loads the game scene; quit in the menu saves and ends the program.
+    // Start loads the game scene; quit in the menu saves and ends the program.
     [Fact]
     public void MenuStartsTheGameAndQuits()
     {
@@ -24,7 +24,7 @@ public class BothPartsTests
         Assert.True(File.Exists(PlayerPrefs.file));
     }
 
-    // Job 12: the TV opens with its content, and closes.
+    // The TV opens with its content, and closes.
     [Fact]
     public void TvOpensAndCloses()
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 public class ClickTests
 {
-    // Job 2: a click earns (1 + sum of click upgrades) x phase factor x ad factor, and a bubble
+    // A click earns (1 + sum of click upgrades) x phase factor x ad factor, and a bubble
     // effect spawns, to be gone after its lifetime.
     [Fact]
     public void ClickEarnsByUpgradesAndPhaseAndSpawnsAnEffect()
@@ -20,7 +20,7 @@ public class ClickTests
         Assert.Null(Scene.Named("Bubble Effect(Clone)"));
     }
 
-    // Job 4: a bought click upgrade makes each click worth more.
+    // A bought click upgrade makes each click worth more.
     [Fact]
     public void ClickUpgradeRaisesTheClick()
     {
@@ -35,7 +35,7 @@ public class ClickTests
         Assert.Equal(27f, counter.count);
     }
 
-    // Job 5: the counter shows the whole number of bubbles, and the kid's picture follows the
+    // The counter shows the whole number of bubbles, and the kid's picture follows the
     // thresholds.
     [Fact]
     public void CounterShowsWholeBubblesAndPictureFollowsThresholds()

@@ -4,7 +4,7 @@ using Xunit;
 
 public class GameTests
 {
-    // Job 10: total, phase, credit flag, lock flags and owned counts are saved every few
+    // Total, phase, credit flag, lock flags and owned counts are saved every few
     // seconds and on quit, and come back on the next start.
     [Fact]
     public void ProgressIsSavedAndRestored()
@@ -29,7 +29,7 @@ public class GameTests
         Assert.False(Scene.Find<LockManager>().GetIndexUnlock(1));
     }
 
-    // Job 11: a voice line plays every interval, and the clouds scroll without end.
+    // A voice line plays every interval, and the clouds scroll without end.
     [Fact]
     public void VoicePlaysEveryIntervalAndCloudsScroll()
     {
@@ -51,7 +51,7 @@ public class GameTests
         Assert.NotEqual(clouds.image1.anchoredPosition.x, clouds.image2.anchoredPosition.x);
     }
 
-    // Job 12: the tooltip shows an item's text at its fixed place and hides.
+    // The tooltip shows an item's text at its fixed place and hides.
     [Fact]
     public void TooltipShowsAndHides()
     {
@@ -66,7 +66,7 @@ public class GameTests
         Assert.False(tooltip.activeSelf);
     }
 
-    // Job 13: reset goes back to the set bubbles and phase and clears owned counts; add gives 100000.
+    // Reset goes back to the set bubbles and phase and clears owned counts; add gives 100000.
     [Fact]
     public void DebugButtonsResetAndAdd()
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 public class LevelUpTests
 {
-    // Job 8: at thresholds[phase] the total resets, the story shows with its sound while the BGM
+    // At thresholds[phase] the total resets, the story shows with its sound while the BGM
     // pauses and the bubble effects hold still for the pop, and once the sounds end the game
     // comes back.
     [Fact]

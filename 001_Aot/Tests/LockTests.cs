@@ -3,7 +3,7 @@ using Xunit;
 
 public class LockTests
 {
-    // Job 6: the locks open in order as the total passes their thresholds, one for each lock
+    // The locks open in order as the total passes their thresholds, one for each lock
     // update: the first frame has two (the opening tab's and the frame's), then one a frame.
     [Fact]
     public void LocksOpenInOrderOneAnUpdate()
@@ -66,7 +66,7 @@ public class LockTests
         Assert.Equal("1,0,0", PlayerPrefs.GetString("BoolArray"));
     }
 
-    // Job 7: each tab shows its group and hides the other.
+    // Each tab shows its group and hides the other.
     [Fact]
     public void TabsSwitchTheShownGroup()
     {

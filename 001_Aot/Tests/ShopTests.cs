@@ -4,7 +4,7 @@ using Xunit;
 
 public class ShopTests
 {
-    // Job 3: a worker costs baseCost x growth^owned; workers pay BPS x owned x phase factor each
+    // A worker costs baseCost x growth^owned; workers pay BPS x owned x phase factor each
     // interval.
     [Fact]
     public void WorkersCostMoreEachAndPayEachInterval()

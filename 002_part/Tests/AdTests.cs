@@ -3,7 +3,7 @@ using Xunit;
 
 public class AdTests
 {
-    // Job 9: the buff multiplies clicks for enhanceDuration, and with the bomb present it costs
+    // The buff multiplies clicks for enhanceDuration, and with the bomb present it costs
     // bps x BPSFactor x enhanceDuration; past the unlock threshold the golden ad shows.
     [Fact]
     public void BuffMultipliesClicksAndCosts()

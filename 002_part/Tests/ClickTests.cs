@@ -4,7 +4,7 @@ using Xunit;
 
 public class ClickTests
 {
-    // Job 2: a click earns factor^adFactor x (1 + sum of click upgrades), hides the cursor and
+    // A click earns factor^adFactor x (1 + sum of click upgrades), hides the cursor and
     // moves the story on.
     [Fact]
     public void ClickEarnsHidesCursorAndAdvancesStory()
@@ -30,7 +30,7 @@ public class ClickTests
         Assert.True(Cursor.visible);
     }
 
-    // Job 4: a bought click upgrade makes each click worth more.
+    // A bought click upgrade makes each click worth more.
     [Fact]
     public void ClickUpgradeRaisesTheClick()
     {
@@ -45,7 +45,7 @@ public class ClickTests
         Assert.Equal(25f + 1.5f * 2, counter.count);
     }
 
-    // Job 5: the counter shows the total cut to two decimals.
+    // The counter shows the total cut to two decimals.
     [Fact]
     public void CounterShowsTwoDecimals()
     {

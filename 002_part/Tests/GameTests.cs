@@ -6,7 +6,7 @@ using Xunit;
 
 public class GameTests
 {
-    // Job 10: the total, owned counts, lock flags and phase are saved every few seconds and on
+    // The total, owned counts, lock flags and phase are saved every few seconds and on
     // quit; all but the phase come back on the next start.
     [Fact]
     public void ProgressIsSavedAndRestored()
@@ -33,7 +33,7 @@ public class GameTests
         Assert.False(Scene.Find<LockManager>().GetIndexUnlock(1));
     }
 
-    // Job 11: a voice line plays every interval, and the two clouds scroll a step each frame and
+    // A voice line plays every interval, and the two clouds scroll a step each frame and
     // loop.
     [Fact]
     public void VoicePlaysEveryIntervalAndCloudsScroll()
@@ -67,7 +67,7 @@ public class GameTests
         Assert.Equal(x2 - 4 * 10f, clouds.image2.anchoredPosition.x);
     }
 
-    // Job 12: the tooltip shows an item's text and hides, cleared.
+    // The tooltip shows an item's text and hides, cleared.
     [Fact]
     public void TooltipShowsAndHides()
     {
@@ -82,7 +82,7 @@ public class GameTests
         Assert.Equal("", text.text);
     }
 
-    // Job 13: reset sets the total to the set bubbles; add gives one more of every worker and
+    // Reset sets the total to the set bubbles; add gives one more of every worker and
     // upgrade.
     [Fact]
     public void DebugButtonsSetTotalAndAddOneOfEach()

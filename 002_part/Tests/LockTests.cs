@@ -3,7 +3,7 @@ using Xunit;
 
 public class LockTests
 {
-    // Job 6: the locks open as the total passes their thresholds, and their flags are saved one
+    // The locks open as the total passes their thresholds, and their flags are saved one
     // key an index.
     [Fact]
     public void LocksOpenByThresholdAndAreSavedPerIndex()
@@ -38,7 +38,7 @@ public class LockTests
         Assert.True(locks.locks[0].activeSelf);
     }
 
-    // Job 7: a tab opens and closes its items together with its close mark.
+    // A tab opens and closes its items together with its close mark.
     [Fact]
     public void TabsToggleTheirItems()
     {

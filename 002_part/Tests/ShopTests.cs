@@ -3,7 +3,7 @@ using Xunit;
 
 public class ShopTests
 {
-    // Job 3: a worker costs baseCost x growth^owned, shown as "Price: N", and its income accrues
+    // A worker costs baseCost x growth^owned, shown as "Price: N", and its income accrues
     // every frame.
     [Fact]
     public void WorkerIsBoughtAndEarnsEveryFrame()

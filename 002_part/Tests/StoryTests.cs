@@ -3,7 +3,7 @@ using Xunit;
 
 public class StoryTests
 {
-    // Job 8: as the total passes the thresholds the stories show, each hiding the one before, the
+    // As the total passes the thresholds the stories show, each hiding the one before, the
     // first with its sound; then a bubble effect spawns for a while.
     [Fact]
     public void StoriesShowThenABubbleEffectSpawns()
